@@ -1,0 +1,127 @@
+using System;
+
+using RALRINORWebservice.IxreZa;
+using IxreZa = RALRINORWebservice.IxreZa;
+using RALRINOR.DomainModel;
+using System.Net;
+using System.Web.Services.Protocols;
+
+
+
+namespace RALRINOR.DataAccessLayer
+{
+    internal  class DAOHent
+    {
+        IxreZa IxreZa;
+        IxreZa.HentData RKIhentdata;
+        RALRINOR.DomainModel.HentData hentdata;
+        testklasse tst;
+
+        public DAOHent()
+        {
+            IxreZa = new IxreZa();
+            RKIhentdata = new IxreZa.HentData();
+            hentdata = new RALRINOR.DomainModel.HentData();
+        }
+
+        public RALRINOR.DomainModel.HentData Hent(Login login, string refNo)
+        {
+            tst = new testklasse();
+            
+            
+            try
+            {
+                IxreZa.Timeout = 5000000;
+                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RKIhentdata = IxreZa.Hent(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo);
+
+                try
+                {
+                    hentdata.hentOk = RKIhentdata.hentOk;
+                    hentdata.referenceNummer = RKIhentdata.referenceNummer;
+
+                    if (CheckErrors(RKIhentdata) != true)
+                    {
+                        if (hentdata.hentOk == "1")
+                        {                            
+                            hentdata.PersonRegistreringData = GetPersonRegistrering(RKIhentdata.Person);
+                            hentdata.FirmaRegistreringData = GetFirmaRegistrering(RKIhentdata.Firma);
+                        }
+                    }
+                }
+                catch
+                {
+                }
+            }
+            catch (System.Net.WebException e)
+            {
+                throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.SoapConnectError, e);
+            }
+            return hentdata;
+
+        }
+        
+        private RALRINOR.DomainModel.PersonRegisteringData GetPersonRegistrering(IxreZa.PersonRegistreringData RALRINORPersReg)
+        {
+           RALRINOR.DomainModel.PersonRegisteringData _PersReg = new RALRINOR.DomainModel.PersonRegisteringData();
+            if (RALRINORPersReg != null)
+            {                
+                tst = new testklasse();
+                try
+                {
+                    if (RALRINORPersReg.PersonAdresseData != null)
+                        _PersReg.PersonAdresseData.Person = tst.GetPersonInfo(RALRINORPersReg.PersonAdresseData.Person);
+                    if (RALRINORPersReg.Registreringer != null)
+                        _PersReg.Registreringer = tst.GetRegistrations(RALRINORPersReg.Registreringer.RegistreringsListe);
+                }
+                catch
+                {
+                }   
+            }
+            return _PersReg;
+        }
+
+        private RALRINOR.DomainModel.FirmaRegisteringData GetFirmaRegistrering(IxreZa.FirmaRegistreringData RALRINORFirmaReg)
+        {
+            RALRINOR.DomainModel.FirmaRegisteringData _FirmaReg = new RALRINOR.DomainModel.FirmaRegisteringData();
+
+            if (RALRINORFirmaReg != null)
+            {
+                
+                try
+                {
+                    tst = new testklasse();
+                    if (RALRINORFirmaReg.Firma != null)
+                        _FirmaReg.Firma = tst.GetCompanyInfo(RALRINORFirmaReg.Firma);
+
+                    if (RALRINORFirmaReg.Registreringer != null)
+                        _FirmaReg.Registreringer = tst.GetRegistrations(RALRINORFirmaReg.Registreringer.RegistreringsListe);
+                }
+                catch
+                {
+                }
+
+            }
+            return _FirmaReg;            
+        }
+
+        private bool CheckErrors(IxreZa.HentData hent)
+        {
+            if ((hent.Error != null))
+            {
+                //Fejl
+                RALRINOR.DomainModel.LocalError.codeField = hent.Error.Code;
+                RALRINOR.DomainModel.LocalError.codeMonikerField = hent.Error.CodeMoniker;
+                RALRINOR.DomainModel.LocalError.textField = hent.Error.Text;
+                RALRINOR.DomainModel.LocalError.detailedField = hent.Error.Detailed;
+
+                if (hent.Error.Code > 0)
+                    return (true);
+                else
+                    return (false);
+            }
+            else
+                throw new System.Exception("Fejl");
+        }
+    }
+}

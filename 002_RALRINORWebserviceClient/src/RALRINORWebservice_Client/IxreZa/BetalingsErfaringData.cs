@@ -1,0 +1,70 @@
+namespace RALRINORWebservice.IxreZa {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://ws.ralrinor.dk")]
+    public class BetalingsErfaringData : XmlData {
+        
+        private string beregningsDatoField;
+        
+        private BetalingsMoensterData betalingsMoensterField;
+        
+        private string beskedIdField;
+        
+        private string beskedTypeField;
+        
+        private string opdateretDatoField;
+        
+        public string BeregningsDato {
+            get {
+                return this.beregningsDatoField;
+            }
+            set {
+                this.beregningsDatoField = value;
+            }
+        }
+        
+        public BetalingsMoensterData BetalingsMoenster {
+            get {
+                return this.betalingsMoensterField;
+            }
+            set {
+                this.betalingsMoensterField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string beskedId {
+            get {
+                return this.beskedIdField;
+            }
+            set {
+                this.beskedIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string beskedType {
+            get {
+                return this.beskedTypeField;
+            }
+            set {
+                this.beskedTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string opdateretDato {
+            get {
+                return this.opdateretDatoField;
+            }
+            set {
+                this.opdateretDatoField = value;
+            }
+        }
+    }
+}
