@@ -5,6 +5,7 @@ using System.Web;
 using RALRINORWebservice.RALRINORCompany;
 using RALRINOR.DomainModel;
 using RALRINOR.Utilities;
+using PersonNavnData = RALRINORWebservice.RALRINORCompany.PersonNavnData;
 
 namespace RALRINOR.DataAccessLayer
 {

@@ -10,6 +10,9 @@ using FirmaData = RALRINORWebservice.IxreZa.FirmaData;
 using AdresseData = RALRINOR.DomainModel.AdresseData;
 using AdresseListe = RALRINOR.DomainModel.AdresseListe;
 using FirmaListe = RALRINOR.DomainModel.FirmaListe;
+using RegistreringListe = RALRINOR.DomainModel.RegistreringListe;
+using TilmeldData = RALRINORWebservice.IxreZa.TilmeldData;
+using PersonNavnData = RALRINORWebservice.IxreZa.PersonNavnData;
 
 
 

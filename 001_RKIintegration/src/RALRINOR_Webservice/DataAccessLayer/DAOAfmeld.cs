@@ -9,14 +9,14 @@ namespace RALRINOR.DataAccessLayer
 {
     internal class DAOAfmeld
     {
-        IxreZa IxreZa;
+        IxreZa.IxreZa IxreZa;
         IxreZa.AfmeldData RALRINORAfmeldData;
         RALRINOR.DomainModel.AfmeldData afmelddata;
         testklasse tst;
 
         public DAOAfmeld()
         {            
-            IxreZa = new IxreZa();
+            IxreZa = new IxreZa.IxreZa();
             RALRINORAfmeldData = new IxreZa.AfmeldData();
             afmelddata = new RALRINOR.DomainModel.AfmeldData();
         }

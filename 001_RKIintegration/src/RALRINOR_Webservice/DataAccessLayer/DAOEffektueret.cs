@@ -9,14 +9,14 @@ namespace RALRINOR.DataAccessLayer
 {
     internal class DAOEffektueret
     {
-         IxreZa IxreZa;
+         IxreZa.IxreZa IxreZa;
         IxreZa.EffektueretData RALRINOREffekturetData;
         RALRINOR.DomainModel.EffektueretData effenturetdata;
         testklasse tst;
 
         public DAOEffektueret()
         {            
-            IxreZa = new IxreZa();
+            IxreZa = new IxreZa.IxreZa();
             RALRINOREffekturetData = new IxreZa.EffektueretData();
             effenturetdata = new RALRINOR.DomainModel.EffektueretData();
         }

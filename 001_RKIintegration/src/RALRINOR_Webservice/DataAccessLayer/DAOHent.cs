@@ -12,14 +12,14 @@ namespace RALRINOR.DataAccessLayer
 {
     internal  class DAOHent
     {
-        IxreZa IxreZa;
+        IxreZa.IxreZa IxreZa;
         IxreZa.HentData RKIhentdata;
         RALRINOR.DomainModel.HentData hentdata;
         testklasse tst;
 
         public DAOHent()
         {
-            IxreZa = new IxreZa();
+            IxreZa = new IxreZa.IxreZa();
             RKIhentdata = new IxreZa.HentData();
             hentdata = new RALRINOR.DomainModel.HentData();
         }

@@ -8,14 +8,14 @@ namespace RALRINOR.DataAccessLayer
 {
     internal class DAOStatistik
     {
-        IxreZa IxreZa;
+        IxreZa.IxreZa IxreZa;
         IxreZa.StatistikData RALRINORStatistikData;
         RALRINOR.DomainModel.StatistikData statistikdata;
         testklasse tst;
         
         public DAOStatistik()
         {
-            IxreZa = new IxreZa();
+            IxreZa = new IxreZa.IxreZa();
             RALRINORStatistikData = new IxreZa.StatistikData();
             statistikdata = new RALRINOR.DomainModel.StatistikData();
         }

@@ -11,14 +11,14 @@ namespace RALRINOR.DataAccessLayer
 {
     internal class DAOTilmeld
     {
-        IxreZa IxreZa;
+        IxreZa.IxreZa IxreZa;
         IxreZa.TilmeldData RKItilmelddata;
         RALRINOR.DomainModel.TilmeldData tilmelddata;
         testklasse tst;
 
         public DAOTilmeld()
         {
-            IxreZa = new IxreZa();
+            IxreZa = new IxreZa.IxreZa();
             RKItilmelddata = new IxreZa.TilmeldData();
             tilmelddata = new RALRINOR.DomainModel.TilmeldData();
         }
