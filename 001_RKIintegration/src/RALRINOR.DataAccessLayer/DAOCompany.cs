@@ -130,6 +130,7 @@ namespace RALRINOR.DataAccessLayer
                             addr.udenlandskAddr = false;
                         if (_ralrinorAddress.Udenlandsk!=null)
                         {
+                            addr.SetNoOfElements(_ralrinorAddress.Udenlandsk.Length);
                             for (int j = 0; j < _ralrinorAddress.Udenlandsk.Length; j++)
                             {
                                 addr.Udenlandsk[j] = _ralrinorAddress.Udenlandsk[j];

@@ -59,6 +59,7 @@ namespace RALRINOR.DomainModel
         {
             get
             {
+                codeMonikerField = LocalError.codeMonikerField;
                 return this.codeMonikerField;
             }
             set
