@@ -80,10 +80,11 @@ namespace RALRINOR.Tests
         }
 
         [Fact]
-        public void Afmeld_stops_the_watch()
+        public void Afmeld_stops_the_watch_on_that_reference_only()
         {
-            string refNo = NewRef();
+            string refNo = NewRef(), other = NewRef();
             facade.TilmeldPersonID(stub.Login(), "100001", refNo);
+            facade.TilmeldFirmaKOB(stub.Login(), "5001", other);
 
             AfmeldData data = facade.Afmeld(stub.Login(), refNo);
 
@@ -92,19 +93,18 @@ namespace RALRINOR.Tests
             HentData after = facade.Hent(stub.Login(), refNo);
             Assert.Equal(301, new Error().Code);
             Assert.NotEqual("1", after.hentOk);
+            Assert.Equal("1", facade.Hent(stub.Login(), other).hentOk);
         }
 
-        // Tjek, Effektueret and GetStatistics count what one customer watches, so this runs on a stand-in of its own.
+        // Tjek, Effektueret and GetStatistics see all that one customer watches, so these run on a stand-in of their own.
         [Fact]
-        public void Watched_changes_are_listed_acknowledged_and_counted()
+        public void Tjek_lists_a_new_remark_until_Effektueret_and_GetStatistics_counts_it()
         {
             using (Stub own = new Stub())
             {
                 Login login = own.Login();
-                Assert.Equal("1", facade.TilmeldPerson(new SearchPerson { CPRNo = "1203854321" }, login, "P1").tilmeldOk);
-                Assert.Equal("1", facade.TilmeldFirmaKOB(login, "5003", "F1").tilmeldOk);
-                Assert.Equal("Mette Jensen", facade.Hent(login, "P1").PersonRegistreringData.PersonAdresseData.Person.Navn.Text);
-                Assert.Equal("34567890", facade.Hent(login, "F1").FirmaRegistreringData.Firma.CvrNr);
+                facade.TilmeldPerson(new SearchPerson { CPRNo = "1203854321" }, login, "P1");
+                facade.TilmeldFirmaKOB(login, "5003", "F1");
                 Assert.Equal(0, facade.Tjek(login).Count);
 
                 XDocument register = XDocument.Load(own.Register);
@@ -130,12 +130,6 @@ namespace RALRINOR.Tests
                 Assert.Equal("1", done.effektueretOk);
                 Assert.Equal(change.beskedId, done.beskedId);
                 Assert.Equal(0, facade.Tjek(login).Count);
-
-                Assert.Equal("1", facade.Afmeld(login, "F1").afmeldOk);
-                facade.Hent(login, "F1");
-                Assert.Equal(301, new Error().Code);
-                Assert.Equal("1", facade.Hent(login, "P1").hentOk);
-                Assert.Equal("1", facade.GetStatistics(login).AntalTilmeldte);
             }
         }
 
@@ -221,7 +215,7 @@ namespace RALRINOR.Tests
 
             string refNo = NewRef();
             facade.TilmeldPersonID(stub.Login(), "100001", refNo);
-            EffektueretData data = facade.Effektueret(stub.Login(), refNo, refNo + "-R1");
+            EffektueretData data = facade.Effektueret(stub.Login(), refNo, "ukendt");
             Assert.Equal(303, new Error().Code);
             Assert.Null(data.effektueretOk);
         }

@@ -238,18 +238,7 @@ namespace RALRINORWebservice.RALRINORCompany {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.ralrinor.dk")]
     public class SletteAarsagData : XmlData {
         
-        private string tekstField;
-        
         private string sletteAarsagsKodeField;
-        
-        public string Tekst {
-            get {
-                return this.tekstField;
-            }
-            set {
-                this.tekstField = value;
-            }
-        }
         
         public string SletteAarsagsKode {
             get {
