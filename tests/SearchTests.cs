@@ -1,3 +1,4 @@
+using System.IO;
 using RALRINOR.DomainModel;
 using Xunit;
 
@@ -94,6 +95,8 @@ namespace RALRINOR.Tests
             Assert.Equal("EL-88812", person.PaymentList.TestDet(0).ReferenceNo);
             Assert.Equal("Jysk Elforsyning A/S", person.PaymentList.TestDet(0).CreditorName);
             Assert.Equal("Nordisk Inkasso A/S", person.PaymentList.TestDet(0).AdminName);
+            // The search and its personal data are not written to a file (under Mono "c:\test.xml" lands in the working folder).
+            Assert.False(File.Exists(@"c:\test.xml"));
         }
 
         [Fact]

@@ -150,7 +150,6 @@ namespace RALRINOR.DataAccessLayer
 
 				memStream.Position = 0;
 				inXmlDoc.Load(memStream);
-				inXmlDoc.Save(@"c:\test.xml");
 
 				xmlTw.Close();
 			}

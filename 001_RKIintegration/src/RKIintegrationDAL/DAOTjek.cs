@@ -65,7 +65,7 @@ namespace RALRINOR.DataAccessLayer
 
 				catch(Exception e)
 				{
-					Console.WriteLine(e.Message);
+					throw new DataAccessLayerException(MessageStrings.RALRINORInternalError, e);
 				}
 			
 			}
@@ -113,8 +113,9 @@ namespace RALRINOR.DataAccessLayer
 				}
 							
 			}
-			catch
+			catch(Exception e)
 			{
+				throw new DataAccessLayerException(MessageStrings.RALRINORInternalError, e);
 			}
 			return tjekliste;
 		}

@@ -32,12 +32,12 @@ namespace RALRINOR.DataAccessLayer
 
                 try
                 {
+                    personReg = new DomainModel.PersonRegisteringData();
                     if (!CheckErrors(RKIregdata)) 
                     {
  
                         personAddr = new DomainModel.PersonAdresseData();
                         regList2 = new DomainModel.RegistreringListe();
-                        personReg = new DomainModel.PersonRegisteringData();
                         RALRINORPersonAddr = new PersonAdresseData();
                         RALRINORPersonAddr = RKIregdata.PersonAdresseData;
                         RALRINORRegList = RKIregdata.Registreringer;
@@ -87,11 +87,11 @@ namespace RALRINOR.DataAccessLayer
 
                 try
                 {
+                    personReg = new RALRINOR.DomainModel.PersonRegisteringData();
                     if (!CheckErrors(RKIregdata))
                     {
                         personAddr = new RALRINOR.DomainModel.PersonAdresseData();
                         regList2 = new RALRINOR.DomainModel.RegistreringListe();
-                        personReg = new RALRINOR.DomainModel.PersonRegisteringData();
                         RALRINORPersonAddr = new PersonAdresseData();
                         RALRINORPersonAddr = RKIregdata.PersonAdresseData;
                         RALRINORRegList = RKIregdata.Registreringer;

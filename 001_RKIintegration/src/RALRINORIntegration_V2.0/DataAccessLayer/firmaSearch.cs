@@ -51,9 +51,9 @@ namespace RALRINOR.DataAccessLayer
                     }
 
                 }
-                catch (Exception)
+                catch (Exception e)
                 {
-
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
 

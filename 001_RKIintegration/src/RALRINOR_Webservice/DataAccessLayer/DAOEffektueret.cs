@@ -36,8 +36,9 @@ namespace RALRINOR.DataAccessLayer
                         effenturetdata.effektueretOk = RALRINOREffekturetData.effektueretOk;
                     }
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
             catch (System.Net.WebException e)

@@ -49,8 +49,9 @@ namespace RALRINOR.DataAccessLayer
                         }
                     }
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
             catch (System.Net.WebException e)
@@ -74,9 +75,10 @@ namespace RALRINOR.DataAccessLayer
                     if (RALRINORPersReg.Registreringer != null)
                         _PersReg.Registreringer = tst.GetRegistrations(RALRINORPersReg.Registreringer.RegistreringsListe);
                 }
-                catch
+                catch (Exception e)
                 {
-                }   
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
+                }
             }
             return _PersReg;
         }
@@ -97,8 +99,9 @@ namespace RALRINOR.DataAccessLayer
                     if (RALRINORFirmaReg.Registreringer != null)
                         _FirmaReg.Registreringer = tst.GetRegistrations(RALRINORFirmaReg.Registreringer.RegistreringsListe);
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
 
             }

@@ -37,8 +37,9 @@ namespace RALRINOR.DataAccessLayer
                         statistikdata.statistikOk = RALRINORStatistikData.statistikOk;
                     }
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
             catch (System.Net.WebException e)

@@ -53,8 +53,9 @@ namespace RALRINOR.DataAccessLayer
                     }
                     
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
             catch (System.Net.WebException  e)
@@ -88,8 +89,9 @@ namespace RALRINOR.DataAccessLayer
                     }
 
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
             catch (System.Net.WebException  e)
@@ -123,8 +125,9 @@ namespace RALRINOR.DataAccessLayer
                     }
 
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
             catch (System.Net.WebException e)
@@ -149,8 +152,9 @@ namespace RALRINOR.DataAccessLayer
                     if (RALRINORPersReg.Registreringer != null)
                         _PersReg.Registreringer = tst.GetRegistrations(RALRINORPersReg.Registreringer.RegistreringsListe);
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
             return _PersReg;
@@ -191,8 +195,9 @@ namespace RALRINOR.DataAccessLayer
                     }
                     
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
             }
             catch (System.Net.WebException  e)
@@ -220,8 +225,9 @@ namespace RALRINOR.DataAccessLayer
                     if (RALRINORFirmaReg.Registreringer != null)
                         _FirmaReg.Registreringer = tst.GetRegistrations(RALRINORFirmaReg.Registreringer.RegistreringsListe);
                 }
-                catch
+                catch (Exception e)
                 {
+                    throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
                 }
 
             }
