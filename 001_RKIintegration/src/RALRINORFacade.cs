@@ -65,13 +65,13 @@ namespace RALRINOR
 
 
 
-        public VIRdetails SearchVirk(SearchCompany _SearchCompany, Login _login)
+        public VIRdetails SearchVirk(SearchCompany _SearchPerson, Login _login)
         {
             try
             {
                 SearchController controller = new SearchController();
                 VIRdetails retvirk = new VIRdetails();
-                retvirk = controller.SearchVirk(_SearchCompany, _login);
+                retvirk = controller.SearchVirk(_SearchPerson, _login);
                 if (retvirk == null)
                     retvirk = new VIRdetails();
                 return retvirk;
@@ -84,13 +84,13 @@ namespace RALRINOR
             }
         }
 
-        public VIRdetails SearchPers(SearchPerson _SearchCompany, Login _login)
+        public VIRdetails SearchPers(SearchPerson _SearchPerson, Login _login)
         {
             try
             {
                 SearchController controller = new SearchController();
                 VIRdetails retvirk = new VIRdetails();
-                retvirk = controller.SearchPers(_SearchCompany, _login);
+                retvirk = controller.SearchPers(_SearchPerson, _login);
                 if (retvirk == null)
                     retvirk = new VIRdetails();
                 return retvirk;
@@ -111,7 +111,7 @@ namespace RALRINOR
             {
                 SearchController controller = new SearchController();
                 FirmaRegisteringData retCompany = new FirmaRegisteringData();
-                retCompany = controller.testting2(kobNo, _login);
+                retCompany = controller.SearchCompany(kobNo, _login);
                 if (retCompany == null)
                     retCompany = new FirmaRegisteringData();
                 return retCompany;

@@ -156,7 +156,7 @@ namespace RALRINOR.ControlLayer
                         daoTjek = new RALRINOR.DataAccessLayer.DAOTjek();
                     }
                     RALRINOR.DomainModel.TjekListe temp = new DomainModel.TjekListe();
-                    temp = daoTjek.TjekData2(_login);
+                    temp = daoTjek.Tjek(_login);
                     return temp;
                 }
                 else throw new ControlLayerException("Login Fejl");

@@ -79,7 +79,7 @@ namespace RALRINOR.ControlLayer
                 RALRINOR.DomainModel.VIRdetails temp = new DomainModel.VIRdetails();
                 DataAccessLayer.Person person = new RALRINOR.DataAccessLayer.Person();
 
-                temp = person.SearchPer(_search, _login);
+                temp = person.SearchPers(_search, _login);
                 return temp;
             }
             catch (RALRINOR.DataAccessLayer.DataAccessLayerException ex)
@@ -88,7 +88,7 @@ namespace RALRINOR.ControlLayer
             }
         }
 
-        public DomainModel.FirmaRegisteringData testting2(string kobnr, DomainModel.Login _login)
+        public DomainModel.FirmaRegisteringData SearchCompany(string kobnr, DomainModel.Login _login)
         {
 
             try

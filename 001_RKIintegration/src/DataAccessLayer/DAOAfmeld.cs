@@ -9,26 +9,26 @@ namespace RALRINOR.DataAccessLayer
 {
     internal class DAOAfmeld
     {
-        IxreZa.IxreZa IxreZa;
+        IxreZa.IxreZa websrvIxreZa;
         IxreZa.AfmeldData RALRINORAfmeldData;
         RALRINOR.DomainModel.AfmeldData afmelddata;
-        testklasse tst;
+        IxreZaConverter converter;
 
         public DAOAfmeld()
         {            
-            IxreZa = new IxreZa.IxreZa();
+            websrvIxreZa = new IxreZa.IxreZa();
             RALRINORAfmeldData = new IxreZa.AfmeldData();
             afmelddata = new RALRINOR.DomainModel.AfmeldData();
         }
 
         public RALRINOR.DomainModel.AfmeldData Afmeld(Login login, string refNo)
         {
-            tst = new testklasse();
+            converter = new IxreZaConverter();
                         
             try
             {
-                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
-                RALRINORAfmeldData = IxreZa.Afmeld(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo);
+                websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RALRINORAfmeldData = websrvIxreZa.Afmeld(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo);
 
                 try
                 {

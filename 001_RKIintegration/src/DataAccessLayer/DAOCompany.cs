@@ -15,7 +15,7 @@ namespace RALRINOR.DataAccessLayer
         FirmaRegistreringData RKIregdata;
         RALRINORWebservice.RALRINORCompany.RegistreringListe RALRINORRegList;
         RALRINOR.DomainModel.FirmaData firma;
-        RALRINOR.DomainModel.RegistreringListe regList2;
+        RALRINOR.DomainModel.RegistreringListe registreringer;
         RALRINOR.DomainModel.FirmaRegisteringData firmaReg;
         
         public DAOCompany()
@@ -34,13 +34,13 @@ namespace RALRINOR.DataAccessLayer
                 {                        
                     if (!CheckErrors(RKIregdata))
                     {                        
-                        regList2 = new RALRINOR.DomainModel.RegistreringListe();
+                        registreringer = new RALRINOR.DomainModel.RegistreringListe();
                         firmaReg = new RALRINOR.DomainModel.FirmaRegisteringData();
                         RALRINORRegList = RKIregdata.Registreringer;
-                        TotalFill(RKIregdata.Firma);
-                        Test25(RALRINORRegList);
+                        FillFirma(RKIregdata.Firma);
+                        FillRegistreringer(RALRINORRegList);
                         firmaReg.Firma = firma;
-                        firmaReg.Registreringer = regList2;
+                        firmaReg.Registreringer = registreringer;
                     }                                        
                 }
                 catch (NullReferenceException e)
@@ -63,23 +63,23 @@ namespace RALRINOR.DataAccessLayer
             }
         }
 
-        void TotalFill(RALRINORWebservice.RALRINORCompany.FirmaData addr)
+        void FillFirma(RALRINORWebservice.RALRINORCompany.FirmaData firmaData)
         {
-            if (addr != null)
+            if (firmaData != null)
             {
                 RALRINOR.DomainModel.FirmaData f = new RALRINOR.DomainModel.FirmaData();
-                f = GetCompanyInfo(addr);
+                f = GetCompanyInfo(firmaData);
                 firma = f;
             }
         }
 
-        void Test25(RALRINORWebservice.RALRINORCompany.RegistreringListe reg)
+        void FillRegistreringer(RALRINORWebservice.RALRINORCompany.RegistreringListe reg)
         {
             if (reg!=null)
             {
                 RALRINOR.DomainModel.RegistreringListe reglist = new RALRINOR.DomainModel.RegistreringListe();
                 reglist = CheckRegister(reg.RegistreringsListe);
-                regList2 = reglist;
+                registreringer = reglist;
             }
         }
         
@@ -193,7 +193,7 @@ namespace RALRINOR.DataAccessLayer
         
         RALRINOR.DomainModel.PaymentNote GetRegisterPart(RALRINORWebservice.RALRINORCompany.AnmaerkningData ralrinorReport)
         {
-            RALRINOR.DomainModel.PaymentNote paypaynote = new RALRINOR.DomainModel.PaymentNote();
+            RALRINOR.DomainModel.PaymentNote paymentNote = new RALRINOR.DomainModel.PaymentNote();
             if (ralrinorReport != null)
             {
                 RALRINORWebservice.RALRINORCompany.PersonData p = new RALRINORWebservice.RALRINORCompany.PersonData();
@@ -202,13 +202,13 @@ namespace RALRINOR.DataAccessLayer
                 f = ralrinorReport.Administrator as RALRINORWebservice.RALRINORCompany.FirmaData;
                 if (p != null)
                 {
-                    paypaynote.Administrator.Person = GetPersonInfo(p);
-                    paypaynote.Administrator.Type = "P";
+                    paymentNote.Administrator.Person = GetPersonInfo(p);
+                    paymentNote.Administrator.Type = "P";
                 }
                 else if(f!=null)
                 {
-                    paypaynote.Administrator.Firma = GetCompanyInfo(f);
-                    paypaynote.Administrator.Type = "F";
+                    paymentNote.Administrator.Firma = GetCompanyInfo(f);
+                    paymentNote.Administrator.Type = "F";
                 }
                 p = new RALRINORWebservice.RALRINORCompany.PersonData();
                 f = new RALRINORWebservice.RALRINORCompany.FirmaData();
@@ -216,13 +216,13 @@ namespace RALRINOR.DataAccessLayer
                 f = ralrinorReport.Kreditor as RALRINORWebservice.RALRINORCompany.FirmaData;
                 if (p != null)
                 {
-                    paypaynote.Kreditor.Person = GetPersonInfo(p);
-                    paypaynote.Kreditor.Type = "P";
+                    paymentNote.Kreditor.Person = GetPersonInfo(p);
+                    paymentNote.Kreditor.Type = "P";
                 }
                 else if (f != null)
                 {
-                    paypaynote.Kreditor.Firma = GetCompanyInfo(f);
-                    paypaynote.Kreditor.Type = "F";
+                    paymentNote.Kreditor.Firma = GetCompanyInfo(f);
+                    paymentNote.Kreditor.Type = "F";
                 }
                 p = new RALRINORWebservice.RALRINORCompany.PersonData();
                 f = new RALRINORWebservice.RALRINORCompany.FirmaData();
@@ -230,21 +230,21 @@ namespace RALRINOR.DataAccessLayer
                 f = ralrinorReport.Debitor as RALRINORWebservice.RALRINORCompany.FirmaData;
                 if (p != null)
                 {
-                    paypaynote.Debitor.Type = "P";
-                    paypaynote.Debitor.Person = GetPersonInfo(p);
-                    paypaynote.Debitor.debitorNr = ralrinorReport.Debitor.debitorNr;
-                    paypaynote.Debitor.stamkortNr = ralrinorReport.Debitor.stamkortNr;
+                    paymentNote.Debitor.Type = "P";
+                    paymentNote.Debitor.Person = GetPersonInfo(p);
+                    paymentNote.Debitor.debitorNr = ralrinorReport.Debitor.debitorNr;
+                    paymentNote.Debitor.stamkortNr = ralrinorReport.Debitor.stamkortNr;
                 }
                 else if (f != null)
                 {
-                    paypaynote.Debitor.Firma = GetCompanyInfo(f);
-                    paypaynote.Debitor.Type = "F";
-                    paypaynote.Debitor.Person = GetPersonInfo(p);
-                    paypaynote.Debitor.debitorNr = ralrinorReport.Debitor.debitorNr;
-                    paypaynote.Debitor.stamkortNr = ralrinorReport.Debitor.stamkortNr;
+                    paymentNote.Debitor.Firma = GetCompanyInfo(f);
+                    paymentNote.Debitor.Type = "F";
+                    paymentNote.Debitor.Person = GetPersonInfo(p);
+                    paymentNote.Debitor.debitorNr = ralrinorReport.Debitor.debitorNr;
+                    paymentNote.Debitor.stamkortNr = ralrinorReport.Debitor.stamkortNr;
                 }
             }
-            return paypaynote;
+            return paymentNote;
         }
         
         RALRINOR.DomainModel.PersonData GetPersonInfo(RALRINORWebservice.RALRINORCompany.PersonData _ralrinorPerson)

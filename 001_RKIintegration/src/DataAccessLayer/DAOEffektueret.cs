@@ -9,31 +9,31 @@ namespace RALRINOR.DataAccessLayer
 {
     internal class DAOEffektueret
     {
-         IxreZa.IxreZa IxreZa;
-        IxreZa.EffektueretData RALRINOREffekturetData;
-        RALRINOR.DomainModel.EffektueretData effenturetdata;
-        testklasse tst;
+         IxreZa.IxreZa websrvIxreZa;
+        IxreZa.EffektueretData RALRINOREffektueretData;
+        RALRINOR.DomainModel.EffektueretData effektueretdata;
+        IxreZaConverter converter;
 
         public DAOEffektueret()
         {            
-            IxreZa = new IxreZa.IxreZa();
-            RALRINOREffekturetData = new IxreZa.EffektueretData();
-            effenturetdata = new RALRINOR.DomainModel.EffektueretData();
+            websrvIxreZa = new IxreZa.IxreZa();
+            RALRINOREffektueretData = new IxreZa.EffektueretData();
+            effektueretdata = new RALRINOR.DomainModel.EffektueretData();
         }
 
         public RALRINOR.DomainModel.EffektueretData Effektueret(Login login, string refNo, string msgID)
         {
             try
             {
-                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
-                RALRINOREffekturetData = IxreZa.Effektueret(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, msgID);
+                websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RALRINOREffektueretData = websrvIxreZa.Effektueret(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, msgID);
 
                 try
                 {
-                    if (CheckErrors(RALRINOREffekturetData) != true)
+                    if (CheckErrors(RALRINOREffektueretData) != true)
                     {
-                        effenturetdata.beskedId = RALRINOREffekturetData.beskedId;
-                        effenturetdata.effektueretOk = RALRINOREffekturetData.effektueretOk;
+                        effektueretdata.beskedId = RALRINOREffektueretData.beskedId;
+                        effektueretdata.effektueretOk = RALRINOREffektueretData.effektueretOk;
                     }
                 }
                 catch (Exception e)
@@ -45,7 +45,7 @@ namespace RALRINOR.DataAccessLayer
             {
                 throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.SoapConnectError, e);
             }
-            return effenturetdata;
+            return effektueretdata;
         }
         
         private bool CheckErrors(IxreZa.EffektueretData Effektueret)

@@ -12,28 +12,28 @@ namespace RALRINOR.DataAccessLayer
 {
     internal  class DAOHent
     {
-        IxreZa.IxreZa IxreZa;
+        IxreZa.IxreZa websrvIxreZa;
         IxreZa.HentData RKIhentdata;
         RALRINOR.DomainModel.HentData hentdata;
-        testklasse tst;
+        IxreZaConverter converter;
 
         public DAOHent()
         {
-            IxreZa = new IxreZa.IxreZa();
+            websrvIxreZa = new IxreZa.IxreZa();
             RKIhentdata = new IxreZa.HentData();
             hentdata = new RALRINOR.DomainModel.HentData();
         }
 
         public RALRINOR.DomainModel.HentData Hent(Login login, string refNo)
         {
-            tst = new testklasse();
+            converter = new IxreZaConverter();
             
             
             try
             {
-                IxreZa.Timeout = 5000000;
-                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
-                RKIhentdata = IxreZa.Hent(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo);
+                websrvIxreZa.Timeout = 5000000;
+                websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RKIhentdata = websrvIxreZa.Hent(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo);
 
                 try
                 {
@@ -67,13 +67,13 @@ namespace RALRINOR.DataAccessLayer
            RALRINOR.DomainModel.PersonRegisteringData _PersReg = new RALRINOR.DomainModel.PersonRegisteringData();
             if (RALRINORPersReg != null)
             {                
-                tst = new testklasse();
+                converter = new IxreZaConverter();
                 try
                 {
                     if (RALRINORPersReg.PersonAdresseData != null)
-                        _PersReg.PersonAdresseData.Person = tst.GetPersonInfo(RALRINORPersReg.PersonAdresseData.Person);
+                        _PersReg.PersonAdresseData.Person = converter.GetPersonInfo(RALRINORPersReg.PersonAdresseData.Person);
                     if (RALRINORPersReg.Registreringer != null)
-                        _PersReg.Registreringer = tst.GetRegistrations(RALRINORPersReg.Registreringer.RegistreringsListe);
+                        _PersReg.Registreringer = converter.GetRegistrations(RALRINORPersReg.Registreringer.RegistreringsListe);
                 }
                 catch (Exception e)
                 {
@@ -92,12 +92,12 @@ namespace RALRINOR.DataAccessLayer
                 
                 try
                 {
-                    tst = new testklasse();
+                    converter = new IxreZaConverter();
                     if (RALRINORFirmaReg.Firma != null)
-                        _FirmaReg.Firma = tst.GetCompanyInfo(RALRINORFirmaReg.Firma);
+                        _FirmaReg.Firma = converter.GetCompanyInfo(RALRINORFirmaReg.Firma);
 
                     if (RALRINORFirmaReg.Registreringer != null)
-                        _FirmaReg.Registreringer = tst.GetRegistrations(RALRINORFirmaReg.Registreringer.RegistreringsListe);
+                        _FirmaReg.Registreringer = converter.GetRegistrations(RALRINORFirmaReg.Registreringer.RegistreringsListe);
                 }
                 catch (Exception e)
                 {

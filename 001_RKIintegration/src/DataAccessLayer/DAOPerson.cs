@@ -14,7 +14,7 @@ namespace RALRINOR.DataAccessLayer
         private PersonAdresseData RALRINORPersonAddr;
         private RegistreringListe RALRINORRegList;
         private RALRINOR.DomainModel.PersonAdresseData personAddr;
-        private RALRINOR.DomainModel.RegistreringListe regList2;
+        private RALRINOR.DomainModel.RegistreringListe registreringer;
         private RALRINOR.DomainModel.PersonRegisteringData personReg;
 
         public DAOPerson()
@@ -37,18 +37,18 @@ namespace RALRINOR.DataAccessLayer
                     {
  
                         personAddr = new DomainModel.PersonAdresseData();
-                        regList2 = new DomainModel.RegistreringListe();
+                        registreringer = new DomainModel.RegistreringListe();
                         RALRINORPersonAddr = new PersonAdresseData();
                         RALRINORPersonAddr = RKIregdata.PersonAdresseData;
                         RALRINORRegList = RKIregdata.Registreringer;
 
-                        TotalFill(RALRINORPersonAddr);
-                        Test25(RALRINORRegList);
+                        FillPersonAdresse(RALRINORPersonAddr);
+                        FillRegistreringer(RALRINORRegList);
                         
                         // Create the return element
                         personReg.PersonAdresseData = personAddr;
                         personReg.PersonAdresseData.Adresser = CheckforMultipulAdd(RALRINORPersonAddr.Adresser);
-                        personReg.Registreringer = regList2;
+                        personReg.Registreringer = registreringer;
                     }
 
                 }
@@ -91,18 +91,18 @@ namespace RALRINOR.DataAccessLayer
                     if (!CheckErrors(RKIregdata))
                     {
                         personAddr = new RALRINOR.DomainModel.PersonAdresseData();
-                        regList2 = new RALRINOR.DomainModel.RegistreringListe();
+                        registreringer = new RALRINOR.DomainModel.RegistreringListe();
                         RALRINORPersonAddr = new PersonAdresseData();
                         RALRINORPersonAddr = RKIregdata.PersonAdresseData;
                         RALRINORRegList = RKIregdata.Registreringer;
 
-                        TotalFill(RALRINORPersonAddr);
-                        Test25(RALRINORRegList);
+                        FillPersonAdresse(RALRINORPersonAddr);
+                        FillRegistreringer(RALRINORRegList);
 
                         // Create the return element
                         personReg.PersonAdresseData = personAddr;
                         personReg.PersonAdresseData.Adresser = CheckforMultipulAdd(RALRINORPersonAddr.Adresser);
-                        personReg.Registreringer = regList2;
+                        personReg.Registreringer = registreringer;
                     }
 
                 }
@@ -132,7 +132,7 @@ namespace RALRINOR.DataAccessLayer
             }
         }
         
-        private void TotalFill(PersonAdresseData addr)
+        private void FillPersonAdresse(PersonAdresseData addr)
         {
             if (addr != null)          // person module
             {
@@ -143,7 +143,7 @@ namespace RALRINOR.DataAccessLayer
             }
         }
 
-        private void Test25(RegistreringListe reg)
+        private void FillRegistreringer(RegistreringListe reg)
         {
             if (reg != null)          // person module
             {
@@ -151,7 +151,7 @@ namespace RALRINOR.DataAccessLayer
 
                 temp = CheckRegister(reg.RegistreringsListe);
 
-                regList2 = temp;
+                registreringer = temp;
             }
         }
 

@@ -8,14 +8,14 @@ namespace RALRINOR.DataAccessLayer
 {
     internal class DAOStatistik
     {
-        IxreZa.IxreZa IxreZa;
+        IxreZa.IxreZa websrvIxreZa;
         IxreZa.StatistikData RALRINORStatistikData;
         RALRINOR.DomainModel.StatistikData statistikdata;
-        testklasse tst;
+        IxreZaConverter converter;
         
         public DAOStatistik()
         {
-            IxreZa = new IxreZa.IxreZa();
+            websrvIxreZa = new IxreZa.IxreZa();
             RALRINORStatistikData = new IxreZa.StatistikData();
             statistikdata = new RALRINOR.DomainModel.StatistikData();
         }
@@ -24,8 +24,8 @@ namespace RALRINOR.DataAccessLayer
         {
             try
             {
-                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
-                RALRINORStatistikData = IxreZa.Statistik(login.AKSKey, login.AKSCode, login.UserName, login.Password);
+                websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RALRINORStatistikData = websrvIxreZa.Statistik(login.AKSKey, login.AKSCode, login.UserName, login.Password);
 
                 try
                 {

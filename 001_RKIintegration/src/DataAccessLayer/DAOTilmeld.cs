@@ -11,27 +11,27 @@ namespace RALRINOR.DataAccessLayer
 {
     internal class DAOTilmeld
     {
-        IxreZa.IxreZa IxreZa;
+        IxreZa.IxreZa websrvIxreZa;
         IxreZa.TilmeldData RKItilmelddata;
         RALRINOR.DomainModel.TilmeldData tilmelddata;
-        testklasse tst;
+        IxreZaConverter converter;
 
         public DAOTilmeld()
         {
-            IxreZa = new IxreZa.IxreZa();
+            websrvIxreZa = new IxreZa.IxreZa();
             RKItilmelddata = new IxreZa.TilmeldData();
             tilmelddata = new RALRINOR.DomainModel.TilmeldData();
         }
 
         public RALRINOR.DomainModel.TilmeldData TilmeldPerson(RALRINOR.DomainModel.SearchPerson searchObj, RALRINOR.DomainModel.Login login, string refNo)
         {
-            tst = new testklasse();
+            converter = new IxreZaConverter();
                         
             try
             {
-                IxreZa.Timeout = 5000000;
-                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
-                RKItilmelddata = IxreZa.TilmeldPerson(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, 
+                websrvIxreZa.Timeout = 5000000;
+                websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RKItilmelddata = websrvIxreZa.TilmeldPerson(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, 
                  searchObj.Name, searchObj.Address, searchObj.PostCode.ToString(), searchObj.Gender, searchObj.BirthDay, searchObj.CPRNo);
 
                 try
@@ -48,7 +48,7 @@ namespace RALRINOR.DataAccessLayer
                         else if (RALRINOR.DomainModel.LocalError.codeField == 515)
                         {
                             //Der blev fundet flere personer med det angivne navn på den valgte adresse
-                            tilmelddata.AdresseListe = tst.CheckforMultipulAdd(RKItilmelddata.AdresseListe);
+                            tilmelddata.AdresseListe = converter.CheckforMultipulAdd(RKItilmelddata.AdresseListe);
                         }
                     }
                     
@@ -68,12 +68,12 @@ namespace RALRINOR.DataAccessLayer
 
         public RALRINOR.DomainModel.TilmeldData TilmeldPersonID(RALRINOR.DomainModel.Login login, string stamkort, string refNo)
         {
-            tst = new testklasse();
+            converter = new IxreZaConverter();
 
             try
             {
-                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
-                RKItilmelddata = IxreZa.TilmeldPersonId(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, stamkort);
+                websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RKItilmelddata = websrvIxreZa.TilmeldPersonId(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, stamkort);
 
                 try
                 {
@@ -104,12 +104,12 @@ namespace RALRINOR.DataAccessLayer
 
         public RALRINOR.DomainModel.TilmeldData TilmeldFirmaKOB(RALRINOR.DomainModel.Login login, string KOBnr, string refNo)
         {
-            tst = new testklasse();
+            converter = new IxreZaConverter();
 
             try
             {
-                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
-                RKItilmelddata = IxreZa.TilmeldFirmaKob(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, KOBnr);
+                websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RKItilmelddata = websrvIxreZa.TilmeldFirmaKob(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, KOBnr);
 
                 try
                 {
@@ -143,14 +143,14 @@ namespace RALRINOR.DataAccessLayer
             RALRINOR.DomainModel.PersonRegisteringData _PersReg = new RALRINOR.DomainModel.PersonRegisteringData();
             if (RALRINORPersReg != null)
             {
-                tst = new testklasse();
+                converter = new IxreZaConverter();
                 try
                 {
                     if (RALRINORPersReg.PersonAdresseData != null)
-                        _PersReg.PersonAdresseData.Person = tst.GetPersonInfo(RALRINORPersReg.PersonAdresseData.Person);
+                        _PersReg.PersonAdresseData.Person = converter.GetPersonInfo(RALRINORPersReg.PersonAdresseData.Person);
 
                     if (RALRINORPersReg.Registreringer != null)
-                        _PersReg.Registreringer = tst.GetRegistrations(RALRINORPersReg.Registreringer.RegistreringsListe);
+                        _PersReg.Registreringer = converter.GetRegistrations(RALRINORPersReg.Registreringer.RegistreringsListe);
                 }
                 catch (Exception e)
                 {
@@ -163,12 +163,12 @@ namespace RALRINOR.DataAccessLayer
 
         public RALRINOR.DomainModel.TilmeldData TilmeldFirma(RALRINOR.DomainModel.SearchCompany searchObj, RALRINOR.DomainModel.Login login, string refNo)
         {
-            tst = new testklasse();
+            converter = new IxreZaConverter();
                   
             try
             {
-                IxreZa.Url = login.WebAddress + "/ixreza.asmx";
-                RKItilmelddata = IxreZa.TilmeldFirma(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, 
+                websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";
+                RKItilmelddata = websrvIxreZa.TilmeldFirma(login.AKSKey, login.AKSCode, login.UserName, login.Password, refNo, 
                  searchObj.Name, searchObj.Address, searchObj.PostCode.ToString(), searchObj.CVRno);
 
                 try
@@ -185,12 +185,12 @@ namespace RALRINOR.DataAccessLayer
                         else if (RALRINOR.DomainModel.LocalError.codeField == 528)
                         {
                             //Der blev fundet flere firmaer med følgende søgekriterier
-                            tilmelddata.FirmaListe = tst.GetCompanyList(RKItilmelddata.FirmaListe);
+                            tilmelddata.FirmaListe = converter.GetCompanyList(RKItilmelddata.FirmaListe);
                         }
                         else if (RALRINOR.DomainModel.LocalError.codeField == 515)
                         {
                             //Der blev fundet flere personer med det angivne navn på den valgte adresse
-                            tilmelddata.AdresseListe = tst.CheckforMultipulAdd(RKItilmelddata.AdresseListe);
+                            tilmelddata.AdresseListe = converter.CheckforMultipulAdd(RKItilmelddata.AdresseListe);
                         }
                     }
                     
@@ -218,12 +218,12 @@ namespace RALRINOR.DataAccessLayer
 
                 try
                 {
-                    tst = new testklasse();
+                    converter = new IxreZaConverter();
                     if (RALRINORFirmaReg.Firma != null)
-                        _FirmaReg.Firma = tst.GetCompanyInfo(RALRINORFirmaReg.Firma);
+                        _FirmaReg.Firma = converter.GetCompanyInfo(RALRINORFirmaReg.Firma);
 
                     if (RALRINORFirmaReg.Registreringer != null)
-                        _FirmaReg.Registreringer = tst.GetRegistrations(RALRINORFirmaReg.Registreringer.RegistreringsListe);
+                        _FirmaReg.Registreringer = converter.GetRegistrations(RALRINORFirmaReg.Registreringer.RegistreringsListe);
                 }
                 catch (Exception e)
                 {

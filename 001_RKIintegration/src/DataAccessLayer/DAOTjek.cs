@@ -10,37 +10,37 @@ namespace RALRINOR.DataAccessLayer
 {
 	internal class DAOTjek
 	{
-		IxreZa 		IxreZa;
+		IxreZa 		websrvIxreZa;
 		
 		RALRINORWebservice.IxreZa.TjekListe RKItjekliste;
 
 		RALRINOR.DomainModel.TjekListe tjekliste;
-		testklasse tst;
+		IxreZaConverter converter;
 
 		
 		public DAOTjek()
 		{
-			IxreZa		 = new IxreZa();
+			websrvIxreZa		 = new IxreZa();
 			RKItjekliste = new RALRINORWebservice.IxreZa.TjekListe();
 
 			tjekliste	  = new RALRINOR.DomainModel.TjekListe();
 		}
 
 
-		public RALRINOR.DomainModel.TjekListe TjekData2(Login login)
+		public RALRINOR.DomainModel.TjekListe Tjek(Login login)
 		{
-			tst = new testklasse();
+			converter = new IxreZaConverter();
 		
 			try
 			{
-				IxreZa.Timeout = 5000000;  //Sets WebService timeout
+				websrvIxreZa.Timeout = 5000000;  //Sets WebService timeout
 				
-				IxreZa.Url = login.WebAddress + "/ixreza.asmx";		  //Sets url
+				websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";		  //Sets url
 
 
 				//Call webservice and save the webser vice data in our data structure object TjekListe
 
-				RKItjekliste = IxreZa.Tjek( login.AKSKey, login.AKSCode, login.UserName, login.Password);
+				RKItjekliste = websrvIxreZa.Tjek( login.AKSKey, login.AKSCode, login.UserName, login.Password);
 				
 				try
 				{
@@ -86,7 +86,7 @@ namespace RALRINOR.DataAccessLayer
 			{					
 				if(RALRINORData != null)
 				{
-					tst = new testklasse();
+					converter = new IxreZaConverter();
 					RALRINOR.DomainModel.TjekData tjekdata;
 					
 
@@ -99,10 +99,10 @@ namespace RALRINOR.DataAccessLayer
 						tjekdata = new RALRINOR.DomainModel.TjekData();
 						RALRINORWebservice.IxreZa.TjekData tjek = RALRINORData[j];
 
-						tjekdata.PersonData = tst.GetPersonInfo(tjek.PersonData);
-						tjekdata.FirmaData = tst.GetCompanyInfo(tjek.FirmaData);
-						tjekdata.Registrering = tst.GetRegistration(tjek.Registrering);
-						tjekdata.Adresse = tst.GetAddress(tjek.Adresse);
+						tjekdata.PersonData = converter.GetPersonInfo(tjek.PersonData);
+						tjekdata.FirmaData = converter.GetCompanyInfo(tjek.FirmaData);
+						tjekdata.Registrering = converter.GetRegistration(tjek.Registrering);
+						tjekdata.Adresse = converter.GetAddress(tjek.Adresse);
 						tjekdata.beskedId = tjek.beskedId;
 						tjekdata.beskedType = tjek.beskedType;
 						tjekdata.referenceNummer = tjek.referenceNummer;

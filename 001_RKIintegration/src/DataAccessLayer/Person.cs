@@ -10,23 +10,23 @@ namespace RALRINOR.DataAccessLayer
 
 	public class Person
 	{
-		public VIRdetails SearchPer(SearchPerson sear, Login _login)
+		public VIRdetails SearchPers(SearchPerson search, Login _login)
 		{
-			XmlDocument xmlStringthe = new XmlDocument();
+			XmlDocument xmlSearch = new XmlDocument();
 			VIRdetails person = new VIRdetails();
 
 			try
 			{
-				xmlStringthe = InputSearch(sear);
+				xmlSearch = InputSearch(search);
 
 				RALRINORWebservice.RKIopen.RALRINOROpen soapAcc = new RALRINORWebservice.RKIopen.RALRINOROpen();
 				soapAcc.Url = _login.WebAddressPers;
-				XmlNode x = soapAcc.PersonSoegning(_login.UserName, _login.Password, xmlStringthe.OuterXml);
+				XmlNode xmlNode = soapAcc.PersonSoegning(_login.UserName, _login.Password, xmlSearch.OuterXml);
 
 				try
 				{
 					XmlDocument xmlVIR = new XmlDocument();
-					xmlVIR.AppendChild(xmlVIR.ImportNode(x, true));
+					xmlVIR.AppendChild(xmlVIR.ImportNode(xmlNode, true));
 
 					XmlNode ErrorNode = xmlVIR.DocumentElement.SelectSingleNode("Error");
 				
@@ -96,7 +96,7 @@ namespace RALRINOR.DataAccessLayer
 			return person;
 		}
 
-		private XmlDocument InputSearch(SearchPerson sear)
+		private XmlDocument InputSearch(SearchPerson search)
 		{
 			XmlDocument inXmlDoc = new XmlDocument();
 			try
@@ -115,24 +115,24 @@ namespace RALRINOR.DataAccessLayer
 				xmlTw.WriteStartElement("Person");
 
 					xmlTw.WriteStartElement("Name");
-					xmlTw.WriteString(sear.Name);
+					xmlTw.WriteString(search.Name);
 					xmlTw.WriteEndElement();
 
 					xmlTw.WriteStartElement("Date_of_birth");
-					xmlTw.WriteString(sear.BirthDay);
+					xmlTw.WriteString(search.BirthDay);
 					xmlTw.WriteEndElement();
 
 					xmlTw.WriteStartElement("Address");
 					xmlTw.WriteStartElement("Postal_address");
-					xmlTw.WriteString(sear.Address);
+					xmlTw.WriteString(search.Address);
 					xmlTw.WriteEndElement();
 				
 					xmlTw.WriteStartElement("Post_code");
 					
-					if (sear.PostCode == 0)
+					if (search.PostCode == 0)
 						xmlTw.WriteString("");
 					else
-						xmlTw.WriteString(sear.PostCode.ToString());
+						xmlTw.WriteString(search.PostCode.ToString());
                 
 					xmlTw.WriteEndElement();
 				
@@ -175,14 +175,14 @@ namespace RALRINOR.DataAccessLayer
 		}
 		private string ConvertName(string ralrinorName)
 		{
-			string Surname = "";
-			string Lastname = "";
+			string firstNames = "";
+			string surname = "";
 			string RetName = "";
 			try
 			{
-				 Lastname = ralrinorName.Substring(0, ralrinorName.IndexOf(" "));
-				 Surname  = ralrinorName.Substring(ralrinorName.IndexOf(" ") + 1, ralrinorName.Length - ralrinorName.IndexOf(" ") - 1);
-				RetName = Surname + " " + Lastname;
+				 surname = ralrinorName.Substring(0, ralrinorName.IndexOf(" "));
+				 firstNames  = ralrinorName.Substring(ralrinorName.IndexOf(" ") + 1, ralrinorName.Length - ralrinorName.IndexOf(" ") - 1);
+				RetName = firstNames + " " + surname;
 				return RetName;
 			}
 			catch

@@ -8,22 +8,22 @@ namespace RALRINOR.DataAccessLayer
 {
     public class virSearch
     {
-        public VIRdetails SearchVirk(SearchCompany sear, Login _login)
+        public VIRdetails SearchVirk(SearchCompany search, Login _login)
         {
             XmlDocument xmlInput = new XmlDocument();
             VIRdetails vir = new VIRdetails();
             try
             {
-                xmlInput = InputSearch(sear);
+                xmlInput = InputSearch(search);
                 RALRINORWebservice.RKIopen.RALRINOROpen RKIwebservice = new RALRINORWebservice.RKIopen.RALRINOROpen();
                 
                 RKIwebservice.Url = _login.WebAddressPers;
                 XmlNode xmlNode = RKIwebservice.VirSoegning(_login.UserName, _login.Password,xmlInput.OuterXml);
                 try
                 {
-                    XmlDocument aksResponse = new XmlDocument();
-                    aksResponse.AppendChild(aksResponse.ImportNode(xmlNode, true));
-                    XmlNode errorNode = aksResponse.DocumentElement.SelectSingleNode("Error");
+                    XmlDocument virResponse = new XmlDocument();
+                    virResponse.AppendChild(virResponse.ImportNode(xmlNode, true));
+                    XmlNode errorNode = virResponse.DocumentElement.SelectSingleNode("Error");
 
                     if (errorNode != null)
                     {
@@ -35,8 +35,8 @@ namespace RALRINOR.DataAccessLayer
                     {
                         int i= 0;
                         vir = new VIRdetails();
-                        vir.SetNoOfElements(aksResponse.DocumentElement.SelectNodes("VIR-details/VIR-company").Count);
-                        foreach (XmlNode virNode in aksResponse.DocumentElement.SelectNodes("VIR-details/VIR-company"))
+                        vir.SetNoOfElements(virResponse.DocumentElement.SelectNodes("VIR-details/VIR-company").Count);
+                        foreach (XmlNode virNode in virResponse.DocumentElement.SelectNodes("VIR-details/VIR-company"))
                         {
                             VirCompany v = new VirCompany();
                             v.Name = GetXMLNode(virNode, "Name");
@@ -66,49 +66,49 @@ namespace RALRINOR.DataAccessLayer
             return vir;
         }
 
-        private XmlDocument InputSearch(SearchCompany sear)
+        private XmlDocument InputSearch(SearchCompany search)
         {
             XmlDocument ret = new XmlDocument();
             try
             {
                 //Enable custom 'search' object to be saved into xmlString
                 System.IO.MemoryStream xmlStream = new System.IO.MemoryStream();
-                System.Xml.XmlTextWriter xwOUT_CREDIT = new System.Xml.XmlTextWriter(xmlStream, System.Text.Encoding.UTF8);
+                System.Xml.XmlTextWriter xmlWriter = new System.Xml.XmlTextWriter(xmlStream, System.Text.Encoding.UTF8);
                 //Setup document
-                xwOUT_CREDIT.Formatting = Formatting.Indented;
-                xwOUT_CREDIT.WriteStartDocument();
+                xmlWriter.Formatting = Formatting.Indented;
+                xmlWriter.WriteStartDocument();
                 //Start search object structure
-                xwOUT_CREDIT.WriteStartElement("VIR_Search");
-                xwOUT_CREDIT.WriteStartElement("Name");
-                xwOUT_CREDIT.WriteString(sear.Name);
-                xwOUT_CREDIT.WriteEndElement();
-                xwOUT_CREDIT.WriteStartElement("CVRno");
-                xwOUT_CREDIT.WriteString(sear.CVRno);
-                xwOUT_CREDIT.WriteEndElement();
-                xwOUT_CREDIT.WriteStartElement("Address");
-                xwOUT_CREDIT.WriteStartElement("Postal_address");
-                xwOUT_CREDIT.WriteString(sear.Address);
-                xwOUT_CREDIT.WriteEndElement();
-                xwOUT_CREDIT.WriteStartElement("Post_code");
-                if (sear.PostCode == 0)
-                    xwOUT_CREDIT.WriteString("");
+                xmlWriter.WriteStartElement("VIR_Search");
+                xmlWriter.WriteStartElement("Name");
+                xmlWriter.WriteString(search.Name);
+                xmlWriter.WriteEndElement();
+                xmlWriter.WriteStartElement("CVRno");
+                xmlWriter.WriteString(search.CVRno);
+                xmlWriter.WriteEndElement();
+                xmlWriter.WriteStartElement("Address");
+                xmlWriter.WriteStartElement("Postal_address");
+                xmlWriter.WriteString(search.Address);
+                xmlWriter.WriteEndElement();
+                xmlWriter.WriteStartElement("Post_code");
+                if (search.PostCode == 0)
+                    xmlWriter.WriteString("");
                 else
-                    xwOUT_CREDIT.WriteString(sear.PostCode.ToString());
-                xwOUT_CREDIT.WriteEndElement();
-                xwOUT_CREDIT.WriteStartElement("Country");
-                xwOUT_CREDIT.WriteString("");
-                xwOUT_CREDIT.WriteEndElement();
-                xwOUT_CREDIT.WriteEndElement();
-                xwOUT_CREDIT.WriteStartElement("Telephone");
-                xwOUT_CREDIT.WriteString(sear.PhoneNo);
-                xwOUT_CREDIT.WriteEndElement();
-                xwOUT_CREDIT.WriteEndDocument();
+                    xmlWriter.WriteString(search.PostCode.ToString());
+                xmlWriter.WriteEndElement();
+                xmlWriter.WriteStartElement("Country");
+                xmlWriter.WriteString("");
+                xmlWriter.WriteEndElement();
+                xmlWriter.WriteEndElement();
+                xmlWriter.WriteStartElement("Telephone");
+                xmlWriter.WriteString(search.PhoneNo);
+                xmlWriter.WriteEndElement();
+                xmlWriter.WriteEndDocument();
                 //End search object structure
-                xwOUT_CREDIT.Flush();
+                xmlWriter.Flush();
 
                 xmlStream.Position = 0;
                 ret.Load(xmlStream);
-                xwOUT_CREDIT.Close();
+                xmlWriter.Close();
             }
             catch
             {

@@ -19,7 +19,7 @@ using PersonNavnData = RALRINORWebservice.IxreZa.PersonNavnData;
 
 namespace RALRINOR.DataAccessLayer
 {
-	internal class testklasse
+	internal class IxreZaConverter
 	{
 		public RegistreringListe GetRegistrations(BetalingsAnmaerkningData[] ralrinorReports)
 		{
@@ -244,24 +244,24 @@ namespace RALRINOR.DataAccessLayer
 		}
 
 		
-		public RALRINOR.DomainModel.PersonData GetPersonInfo(PersonData _IxreZa)
+		public RALRINOR.DomainModel.PersonData GetPersonInfo(PersonData _ralrinorPerson)
 		{
 			RALRINOR.DomainModel.PersonData personData = new RALRINOR.DomainModel.PersonData();
 
-			if(_IxreZa != null)
+			if(_ralrinorPerson != null)
 			{
-				personData.CprStatus 	  = _IxreZa.CprStatus;
-				personData.Foedselsdato   = _IxreZa.Foedselsdato;
-				personData.stamkortNr	  = _IxreZa.stamkortNr;
-				personData.ExperianID     = _IxreZa.ExperianID;
-				personData.debitorNr      = _IxreZa.debitorNr;
-				personData.kreditorNr	  = _IxreZa.kreditorNr;
-				personData.TelefonNr	  = _IxreZa.TelefonNr;
-				personData.FaxNr		  = _IxreZa.FaxNr;
+				personData.CprStatus 	  = _ralrinorPerson.CprStatus;
+				personData.Foedselsdato   = _ralrinorPerson.Foedselsdato;
+				personData.stamkortNr	  = _ralrinorPerson.stamkortNr;
+				personData.ExperianID     = _ralrinorPerson.ExperianID;
+				personData.debitorNr      = _ralrinorPerson.debitorNr;
+				personData.kreditorNr	  = _ralrinorPerson.kreditorNr;
+				personData.TelefonNr	  = _ralrinorPerson.TelefonNr;
+				personData.FaxNr		  = _ralrinorPerson.FaxNr;
 
-				personData.EmvFirma  = GetCompanyInfo(_IxreZa.EmvFirma);
-				personData.Adresse   = GetAddress(_IxreZa.Adresse);
-				personData.Navn = GetName(_IxreZa.Navnedata);
+				personData.EmvFirma  = GetCompanyInfo(_ralrinorPerson.EmvFirma);
+				personData.Adresse   = GetAddress(_ralrinorPerson.Adresse);
+				personData.Navn = GetName(_ralrinorPerson.Navnedata);
 			}
 			return personData;			
 		}
