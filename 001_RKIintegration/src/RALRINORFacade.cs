@@ -30,8 +30,7 @@ namespace RALRINOR
             try
             {
                 SearchController controller = new SearchController();
-                PersonRegisteringData retPerson = new PersonRegisteringData();
-                retPerson = controller.SearchPersonName(_SearchPerson, _login);
+                PersonRegisteringData retPerson = controller.SearchPersonName(_SearchPerson, _login);
                 if (retPerson == null)
                     retPerson = new PersonRegisteringData();
                 return retPerson;
@@ -49,8 +48,7 @@ namespace RALRINOR
             try
             {
                 SearchController controller = new SearchController();
-                PersonRegisteringData retPerson = new PersonRegisteringData();
-                retPerson = controller.SearchCPR(cprNo, _login);
+                PersonRegisteringData retPerson = controller.SearchCPR(cprNo, _login);
                 if (retPerson == null)
                     retPerson = new PersonRegisteringData();
                 return retPerson;
@@ -65,13 +63,12 @@ namespace RALRINOR
 
 
 
-        public VIRdetails SearchVirk(SearchCompany _SearchPerson, Login _login)
+        public VIRdetails SearchVirk(SearchCompany _SearchCompany, Login _login)
         {
             try
             {
                 SearchController controller = new SearchController();
-                VIRdetails retvirk = new VIRdetails();
-                retvirk = controller.SearchVirk(_SearchPerson, _login);
+                VIRdetails retvirk = controller.SearchVirk(_SearchCompany, _login);
                 if (retvirk == null)
                     retvirk = new VIRdetails();
                 return retvirk;
@@ -89,8 +86,7 @@ namespace RALRINOR
             try
             {
                 SearchController controller = new SearchController();
-                VIRdetails retvirk = new VIRdetails();
-                retvirk = controller.SearchPers(_SearchPerson, _login);
+                VIRdetails retvirk = controller.SearchPers(_SearchPerson, _login);
                 if (retvirk == null)
                     retvirk = new VIRdetails();
                 return retvirk;
@@ -110,8 +106,7 @@ namespace RALRINOR
             try
             {
                 SearchController controller = new SearchController();
-                FirmaRegisteringData retCompany = new FirmaRegisteringData();
-                retCompany = controller.SearchCompany(kobNo, _login);
+                FirmaRegisteringData retCompany = controller.SearchCompany(kobNo, _login);
                 if (retCompany == null)
                     retCompany = new FirmaRegisteringData();
                 return retCompany;
@@ -129,8 +124,7 @@ namespace RALRINOR
             try
             {
                 AKSController controller = new AKSController();
-                TilmeldData retTilmeld = new TilmeldData();
-                retTilmeld = controller.TilmeldPerson(search, _login, refNo);
+                TilmeldData retTilmeld = controller.TilmeldPerson(search, _login, refNo);
                 if (retTilmeld == null)
                     retTilmeld = new TilmeldData();
                 return retTilmeld;
@@ -148,8 +142,7 @@ namespace RALRINOR
             try
             {
                 AKSController controller = new AKSController();
-                TilmeldData retTilmeld = new TilmeldData();
-                retTilmeld = controller.TilmeldFirma(search, _login, refNo);
+                TilmeldData retTilmeld = controller.TilmeldFirma(search, _login, refNo);
                 if (retTilmeld == null)
                     retTilmeld = new TilmeldData();
                 return retTilmeld;
@@ -167,8 +160,7 @@ namespace RALRINOR
             try
             {
                 AKSController controller = new AKSController();
-                TilmeldData retTilmeld = new TilmeldData();
-                retTilmeld = controller.TilmeldPersonID(_login, stamkort, refNo);
+                TilmeldData retTilmeld = controller.TilmeldPersonID(_login, stamkort, refNo);
                 if (retTilmeld == null)
                     retTilmeld = new TilmeldData();
                 return retTilmeld;
@@ -186,8 +178,7 @@ namespace RALRINOR
             try
             {
                 AKSController controller = new AKSController();
-                TilmeldData retTilmeld = new TilmeldData();
-                retTilmeld = controller.TilmeldFirmaKOB(_login, KOBnr, refNo);
+                TilmeldData retTilmeld = controller.TilmeldFirmaKOB(_login, KOBnr, refNo);
                 if (retTilmeld == null)
                     retTilmeld = new TilmeldData();
                 return retTilmeld;
@@ -205,8 +196,7 @@ namespace RALRINOR
             try
             {
                 AKSController controller = new AKSController();
-                HentData retHent = new HentData();
-                retHent = controller.Hent(_login, refNo);
+                HentData retHent = controller.Hent(_login, refNo);
                 if (retHent == null)
                     retHent = new HentData();
                 return retHent;
@@ -224,8 +214,7 @@ namespace RALRINOR
             try
             {
                 AKSController controller = new AKSController();
-                AfmeldData retAfmeld = new AfmeldData();
-                retAfmeld = controller.Afmeld(_login, refNo);
+                AfmeldData retAfmeld = controller.Afmeld(_login, refNo);
                 if (retAfmeld == null)
                     retAfmeld = new AfmeldData();
                 return retAfmeld;
@@ -243,8 +232,7 @@ namespace RALRINOR
             try
             {
                 AKSController controller = new AKSController();
-                TjekListe retTjek = new TjekListe();
-                retTjek = controller.Tjek(_login);
+                TjekListe retTjek = controller.Tjek(_login);
                 if (retTjek == null)
                     retTjek = new TjekListe();
                 return retTjek;

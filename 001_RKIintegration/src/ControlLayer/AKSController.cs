@@ -23,9 +23,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoTilmeld = new RALRINOR.DataAccessLayer.DAOTilmeld();
                     }
-                    RALRINOR.DomainModel.TilmeldData temp = new DomainModel.TilmeldData();
-                    temp = daoTilmeld.TilmeldPerson(searchObj,_login,refNo);
-                    return temp;
+                    return daoTilmeld.TilmeldPerson(searchObj,_login,refNo);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -45,9 +43,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoTilmeld = new RALRINOR.DataAccessLayer.DAOTilmeld();
                     }
-                    RALRINOR.DomainModel.TilmeldData temp = new DomainModel.TilmeldData();
-                    temp = daoTilmeld.TilmeldFirma(searchObj,_login,refNo);
-                    return temp;
+                    return daoTilmeld.TilmeldFirma(searchObj,_login,refNo);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -67,9 +63,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoTilmeld = new RALRINOR.DataAccessLayer.DAOTilmeld();
                     }
-                    RALRINOR.DomainModel.TilmeldData temp = new DomainModel.TilmeldData();
-                    temp = daoTilmeld.TilmeldPersonID(_login, stamkort, refNo);
-                    return temp;
+                    return daoTilmeld.TilmeldPersonID(_login, stamkort, refNo);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -89,9 +83,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoTilmeld = new RALRINOR.DataAccessLayer.DAOTilmeld();
                     }
-                    RALRINOR.DomainModel.TilmeldData temp = new DomainModel.TilmeldData();
-                    temp = daoTilmeld.TilmeldFirmaKOB(_login, KOBnr, refNo);
-                    return temp;
+                    return daoTilmeld.TilmeldFirmaKOB(_login, KOBnr, refNo);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -111,9 +103,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoHent = new RALRINOR.DataAccessLayer.DAOHent();
                     }
-                    RALRINOR.DomainModel.HentData temp = new DomainModel.HentData();
-                    temp = daoHent.Hent(_login,refNo);
-                    return temp;
+                    return daoHent.Hent(_login,refNo);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -133,9 +123,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoAfmeld = new RALRINOR.DataAccessLayer.DAOAfmeld();
                     }
-                    RALRINOR.DomainModel.AfmeldData temp = new DomainModel.AfmeldData();
-                    temp = daoAfmeld.Afmeld(_login, refNo);
-                    return temp;
+                    return daoAfmeld.Afmeld(_login, refNo);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -155,9 +143,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoTjek = new RALRINOR.DataAccessLayer.DAOTjek();
                     }
-                    RALRINOR.DomainModel.TjekListe temp = new DomainModel.TjekListe();
-                    temp = daoTjek.Tjek(_login);
-                    return temp;
+                    return daoTjek.Tjek(_login);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -177,9 +163,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoStatistik = new RALRINOR.DataAccessLayer.DAOStatistik();
                     }
-                    RALRINOR.DomainModel.StatistikData temp = new DomainModel.StatistikData();
-                    temp = daoStatistik.GetStatistics(_login);
-                    return temp;
+                    return daoStatistik.GetStatistics(_login);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -199,9 +183,7 @@ namespace RALRINOR.ControlLayer
                     {
                         daoEffektueret = new RALRINOR.DataAccessLayer.DAOEffektueret();
                     }
-                    RALRINOR.DomainModel.EffektueretData temp = new DomainModel.EffektueretData();
-                    temp = daoEffektueret.Effektueret(_login, refNo, mesID);
-                    return temp;
+                    return daoEffektueret.Effektueret(_login, refNo, mesID);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }

@@ -23,9 +23,7 @@ namespace RALRINOR.ControlLayer
                     {
                         personAccess = new RALRINOR.DataAccessLayer.DAOPerson();
                     }
-                    DomainModel.PersonRegisteringData reg = new DomainModel.PersonRegisteringData();
-                    reg = personAccess.SearchPersonName(_search, _login);
-                    return reg;
+                    return personAccess.SearchPersonName(_search, _login);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }
@@ -45,9 +43,7 @@ namespace RALRINOR.ControlLayer
                     {
                         personAccess = new RALRINOR.DataAccessLayer.DAOPerson();
                     }
-                    DomainModel.PersonRegisteringData reg = new DomainModel.PersonRegisteringData();
-                    reg = personAccess.SearchPersonCPR(cpr, _login);
-                    return reg;
+                    return personAccess.SearchPersonCPR(cpr, _login);
                 }
                 else throw new ControlLayerException("Login fejlede");
             }
@@ -60,10 +56,10 @@ namespace RALRINOR.ControlLayer
         public RALRINOR.DomainModel.VIRdetails SearchVirk(RALRINOR.DomainModel.SearchCompany _search, RALRINOR.DomainModel.Login _login)
         {
             RALRINOR.DomainModel.VIRdetails result = new RALRINOR.DomainModel.VIRdetails();
-            DataAccessLayer.virSearch test = new DataAccessLayer.virSearch();
+            DataAccessLayer.virSearch virkSearch = new DataAccessLayer.virSearch();
             try
             {
-                result = test.SearchVirk(_search, _login);
+                result = virkSearch.SearchVirk(_search, _login);
             }
             catch (RALRINOR.DataAccessLayer.DataAccessLayerException ex)
             {
@@ -76,11 +72,8 @@ namespace RALRINOR.ControlLayer
         {
             try
             {
-                RALRINOR.DomainModel.VIRdetails temp = new DomainModel.VIRdetails();
                 DataAccessLayer.Person person = new RALRINOR.DataAccessLayer.Person();
-
-                temp = person.SearchPers(_search, _login);
-                return temp;
+                return person.SearchPers(_search, _login);
             }
             catch (RALRINOR.DataAccessLayer.DataAccessLayerException ex)
             {
@@ -112,9 +105,7 @@ namespace RALRINOR.ControlLayer
                     {
                         throw new ControlLayerException("KOB Nr er ikke gyldigt");
                     }
-                    DomainModel.FirmaRegisteringData reg = new DomainModel.FirmaRegisteringData();
-                    reg = daoFirma.SearchCompany(kobNr, _login);
-                    return reg;
+                    return daoFirma.SearchCompany(kobNr, _login);
                 }
                 else throw new ControlLayerException("Login Fejl");
             }

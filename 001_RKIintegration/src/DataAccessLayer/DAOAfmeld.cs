@@ -12,7 +12,6 @@ namespace RALRINOR.DataAccessLayer
         IxreZa.IxreZa websrvIxreZa;
         IxreZa.AfmeldData RALRINORAfmeldData;
         RALRINOR.DomainModel.AfmeldData afmelddata;
-        IxreZaConverter converter;
 
         public DAOAfmeld()
         {            
@@ -23,8 +22,6 @@ namespace RALRINOR.DataAccessLayer
 
         public RALRINOR.DomainModel.AfmeldData Afmeld(Login login, string refNo)
         {
-            converter = new IxreZaConverter();
-                        
             try
             {
                 websrvIxreZa.Url = login.WebAddress + "/ixreza.asmx";

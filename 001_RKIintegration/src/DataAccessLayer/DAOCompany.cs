@@ -67,9 +67,7 @@ namespace RALRINOR.DataAccessLayer
         {
             if (firmaData != null)
             {
-                RALRINOR.DomainModel.FirmaData f = new RALRINOR.DomainModel.FirmaData();
-                f = GetCompanyInfo(firmaData);
-                firma = f;
+                firma = GetCompanyInfo(firmaData);
             }
         }
 
@@ -77,9 +75,7 @@ namespace RALRINOR.DataAccessLayer
         {
             if (reg!=null)
             {
-                RALRINOR.DomainModel.RegistreringListe reglist = new RALRINOR.DomainModel.RegistreringListe();
-                reglist = CheckRegister(reg.RegistreringsListe);
-                registreringer = reglist;
+                registreringer = CheckRegister(reg.RegistreringsListe);
             }
         }
         
@@ -94,7 +90,6 @@ namespace RALRINOR.DataAccessLayer
                 regList.SetNoOfElements(antal);
                 for (int i = 0; i < antal; i++)
                 {
-                    p = new RALRINOR.DomainModel.PaymentNote();
                     AnmaerkningData paymentPart = ralrinorReports[i];
                     p = GetRegisterPart(paymentPart);
                     p.Beloeb = paymentPart.Beloeb;
@@ -196,10 +191,8 @@ namespace RALRINOR.DataAccessLayer
             RALRINOR.DomainModel.PaymentNote paymentNote = new RALRINOR.DomainModel.PaymentNote();
             if (ralrinorReport != null)
             {
-                RALRINORWebservice.RALRINORCompany.PersonData p = new RALRINORWebservice.RALRINORCompany.PersonData();
-                RALRINORWebservice.RALRINORCompany.FirmaData f = new RALRINORWebservice.RALRINORCompany.FirmaData();
-                p = ralrinorReport.Administrator as RALRINORWebservice.RALRINORCompany.PersonData;
-                f = ralrinorReport.Administrator as RALRINORWebservice.RALRINORCompany.FirmaData;
+                RALRINORWebservice.RALRINORCompany.PersonData p = ralrinorReport.Administrator as RALRINORWebservice.RALRINORCompany.PersonData;
+                RALRINORWebservice.RALRINORCompany.FirmaData f = ralrinorReport.Administrator as RALRINORWebservice.RALRINORCompany.FirmaData;
                 if (p != null)
                 {
                     paymentNote.Administrator.Person = GetPersonInfo(p);
@@ -210,8 +203,6 @@ namespace RALRINOR.DataAccessLayer
                     paymentNote.Administrator.Firma = GetCompanyInfo(f);
                     paymentNote.Administrator.Type = "F";
                 }
-                p = new RALRINORWebservice.RALRINORCompany.PersonData();
-                f = new RALRINORWebservice.RALRINORCompany.FirmaData();
                 p = ralrinorReport.Kreditor as RALRINORWebservice.RALRINORCompany.PersonData;
                 f = ralrinorReport.Kreditor as RALRINORWebservice.RALRINORCompany.FirmaData;
                 if (p != null)
@@ -224,8 +215,6 @@ namespace RALRINOR.DataAccessLayer
                     paymentNote.Kreditor.Firma = GetCompanyInfo(f);
                     paymentNote.Kreditor.Type = "F";
                 }
-                p = new RALRINORWebservice.RALRINORCompany.PersonData();
-                f = new RALRINORWebservice.RALRINORCompany.FirmaData();
                 p = ralrinorReport.Debitor as RALRINORWebservice.RALRINORCompany.PersonData;
                 f = ralrinorReport.Debitor as RALRINORWebservice.RALRINORCompany.FirmaData;
                 if (p != null)
@@ -300,10 +289,8 @@ namespace RALRINOR.DataAccessLayer
         RALRINOR.DomainModel.NavnData GetName(RALRINORWebservice.RALRINORCompany.NavnData _ralrinorName)
         {
             RALRINOR.DomainModel.NavnData _navn = new RALRINOR.DomainModel.NavnData();
-            PersonNavnData perName = new PersonNavnData();
-            perName = _ralrinorName as PersonNavnData;
-            FirmaNavnData firName= new FirmaNavnData();
-            firName = _ralrinorName as FirmaNavnData;
+            PersonNavnData perName = _ralrinorName as PersonNavnData;
+            FirmaNavnData firName = _ralrinorName as FirmaNavnData;
             if (_ralrinorName != null)
             {
                 if (perName != null)

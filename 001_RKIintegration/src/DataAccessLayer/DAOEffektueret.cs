@@ -12,7 +12,6 @@ namespace RALRINOR.DataAccessLayer
          IxreZa.IxreZa websrvIxreZa;
         IxreZa.EffektueretData RALRINOREffektueretData;
         RALRINOR.DomainModel.EffektueretData effektueretdata;
-        IxreZaConverter converter;
 
         public DAOEffektueret()
         {            

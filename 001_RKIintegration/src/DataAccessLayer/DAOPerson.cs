@@ -38,7 +38,6 @@ namespace RALRINOR.DataAccessLayer
  
                         personAddr = new DomainModel.PersonAdresseData();
                         registreringer = new DomainModel.RegistreringListe();
-                        RALRINORPersonAddr = new PersonAdresseData();
                         RALRINORPersonAddr = RKIregdata.PersonAdresseData;
                         RALRINORRegList = RKIregdata.Registreringer;
 
@@ -92,7 +91,6 @@ namespace RALRINOR.DataAccessLayer
                     {
                         personAddr = new RALRINOR.DomainModel.PersonAdresseData();
                         registreringer = new RALRINOR.DomainModel.RegistreringListe();
-                        RALRINORPersonAddr = new PersonAdresseData();
                         RALRINORPersonAddr = RKIregdata.PersonAdresseData;
                         RALRINORRegList = RKIregdata.Registreringer;
 
@@ -147,11 +145,7 @@ namespace RALRINOR.DataAccessLayer
         {
             if (reg != null)          // person module
             {
-                RALRINOR.DomainModel.RegistreringListe temp = new DomainModel.RegistreringListe();
-
-                temp = CheckRegister(reg.RegistreringsListe);
-
-                registreringer = temp;
+                registreringer = CheckRegister(reg.RegistreringsListe);
             }
         }
 
@@ -166,7 +160,6 @@ namespace RALRINOR.DataAccessLayer
                     tempList.SetNoOfElements(arrayPN);
                     for (ix = 0; ix < arrayPN; ix++)
                     {
-                        tempPayn = new RALRINOR.DomainModel.PaymentNote();
                         AnmaerkningData afr = ralrinorReports[ix];
                         tempPayn = GetRegisterPart(afr);
 
@@ -278,11 +271,8 @@ namespace RALRINOR.DataAccessLayer
             RALRINOR.DomainModel.PaymentNote _payMessage = new RALRINOR.DomainModel.PaymentNote();
             if (ralrinorReport != null)
             {
-                PersonData _person = new PersonData();
-                FirmaData _fp = new FirmaData();
-
-                _person = ralrinorReport.Administrator as PersonData;
-                _fp = ralrinorReport.Administrator as FirmaData;
+                PersonData _person = ralrinorReport.Administrator as PersonData;
+                FirmaData _fp = ralrinorReport.Administrator as FirmaData;
 
                 if (_person != null)
                 {
@@ -294,10 +284,6 @@ namespace RALRINOR.DataAccessLayer
                     _payMessage.Administrator.Firma = GetCompanyInfo(_fp);
                     _payMessage.Administrator.Type = "F";
                 }
-
-
-                _person = new PersonData();
-                _fp = new FirmaData();
 
                 _person = ralrinorReport.Kreditor as PersonData;
                 _fp = ralrinorReport.Kreditor as FirmaData;
@@ -312,10 +298,6 @@ namespace RALRINOR.DataAccessLayer
                     _payMessage.Kreditor.Firma = GetCompanyInfo(_fp);
                     _payMessage.Kreditor.Type = "F";
                 }
-
-
-                _person = new PersonData();
-                _fp = new FirmaData();
 
                 _person = ralrinorReport.Debitor as PersonData;
                 _fp = ralrinorReport.Debitor as FirmaData;
@@ -400,10 +382,8 @@ namespace RALRINOR.DataAccessLayer
         private RALRINOR.DomainModel.NavnData GetName(NavnData _ralrinorName)
         {
             RALRINOR.DomainModel.NavnData _name = new RALRINOR.DomainModel.NavnData();
-            PersonNavnData _ralrinorPname = new PersonNavnData();
-            _ralrinorPname = _ralrinorName as PersonNavnData;
-            FirmaNavnData _ralrinorFname = new FirmaNavnData();
-            _ralrinorFname = _ralrinorName as FirmaNavnData;
+            PersonNavnData _ralrinorPname = _ralrinorName as PersonNavnData;
+            FirmaNavnData _ralrinorFname = _ralrinorName as FirmaNavnData;
 
             if (_ralrinorName != null)
             {

@@ -11,7 +11,6 @@ namespace RALRINOR.DataAccessLayer
         IxreZa.IxreZa websrvIxreZa;
         IxreZa.StatistikData RALRINORStatistikData;
         RALRINOR.DomainModel.StatistikData statistikdata;
-        IxreZaConverter converter;
         
         public DAOStatistik()
         {

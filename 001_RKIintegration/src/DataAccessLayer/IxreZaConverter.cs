@@ -34,8 +34,6 @@ namespace RALRINOR.DataAccessLayer
 
 				for(int i=0; i < nrReports; i++)
 				{
-					registration = new PaymentNote();
-				
 					AnmaerkningData ralrinorReport = ralrinorReports[i];				
 					registration = GetRegisterPart(ralrinorReport);
 
@@ -184,11 +182,8 @@ namespace RALRINOR.DataAccessLayer
 			
 			if(ralrinorReport != null)
 			{
-				PersonData personData = new PersonData();
-				FirmaData  companyData = new FirmaData();
-
-				personData = ralrinorReport.Administrator as PersonData;
-				companyData = ralrinorReport.Administrator as FirmaData;
+				PersonData personData = ralrinorReport.Administrator as PersonData;
+				FirmaData  companyData = ralrinorReport.Administrator as FirmaData;
 
 				if(personData != null)
 				{
@@ -200,9 +195,6 @@ namespace RALRINOR.DataAccessLayer
 					registration.Administrator.Firma = GetCompanyInfo(companyData);
 					registration.Administrator.Type = "F";
 				}
-
-				personData = new PersonData();
-				companyData = new FirmaData();
 
 				personData = ralrinorReport.Kreditor as PersonData;
 				companyData = ralrinorReport.Kreditor as FirmaData;
@@ -217,9 +209,6 @@ namespace RALRINOR.DataAccessLayer
 					registration.Kreditor.Firma = GetCompanyInfo(companyData);
 					registration.Kreditor.Type = "F";
 				}
-
-				personData = new PersonData();
-				companyData = new FirmaData();
 
 				personData = ralrinorReport.Debitor as PersonData;
 				companyData = ralrinorReport.Debitor as FirmaData;
@@ -303,10 +292,8 @@ namespace RALRINOR.DataAccessLayer
 		private RALRINOR.DomainModel.NavnData GetName(RALRINORWebservice.IxreZa.NavnData _ralrinorName)
 		{
 			RALRINOR.DomainModel.NavnData name = new RALRINOR.DomainModel.NavnData();
-			PersonNavnData personName = new PersonNavnData();
-			personName = _ralrinorName as PersonNavnData;
-			FirmaNavnData companyName = new FirmaNavnData();
-			companyName = _ralrinorName as FirmaNavnData;
+			PersonNavnData personName = _ralrinorName as PersonNavnData;
+			FirmaNavnData companyName = _ralrinorName as FirmaNavnData;
 
 			if(_ralrinorName != null)                                    
 			{
@@ -375,7 +362,7 @@ namespace RALRINOR.DataAccessLayer
 						{
 							AdresseData foundAddress;
 
-							RALRINORWebservice.IxreZa.AdresseData ralrinorAddress=(RALRINORWebservice.IxreZa.AdresseData)_ralrinorAddresses.AdresseListe1[j];
+							RALRINORWebservice.IxreZa.AdresseData ralrinorAddress=_ralrinorAddresses.AdresseListe1[j];
 							foundAddress = GetAddress(ralrinorAddress);
 							addresses.AdresseListe1[j]= foundAddress;
 						}					

@@ -38,14 +38,12 @@ namespace RALRINOR.DataAccessLayer
 					else
 					{
 						int cnt = 0;
-						int num = 0;
 						person = new VIRdetails();
 				
 						person.SetNoOfElements(xmlVIR.DocumentElement.SelectNodes("Person").Count);
 				
 						foreach (XmlNode	personNode in xmlVIR.DocumentElement.SelectNodes("Person"))
 						{
-							string RALRINORName = "";
 							VirCompany company = new VirCompany();
 							SimplePaymentList regList = new SimplePaymentList();
 
@@ -76,7 +74,6 @@ namespace RALRINOR.DataAccessLayer
 
 							regList.RegistreringsListe[0] = regDetails;
 														
-							num++;
 							person.Obj[cnt] = company; 
 							person.Obj[cnt].PaymentList = regList;
 							cnt ++;
@@ -162,11 +159,9 @@ namespace RALRINOR.DataAccessLayer
 
 		private string GetXMLNode(XmlNode personNode, string path)
 		{
-			string genericRegString = "";
 			try
 			{
-				genericRegString = personNode.SelectSingleNode(path).InnerText;				
-				return genericRegString;			
+				return personNode.SelectSingleNode(path).InnerText;
 			}
 			catch
 			{

@@ -119,12 +119,9 @@ namespace RALRINOR.DataAccessLayer
 
         private string GetXMLNode(XmlNode virNode, string path)
         {
-            string ret = "";
             try
             {
-
-                ret = virNode.SelectSingleNode(path).InnerText;
-                return ret;
+                return virNode.SelectSingleNode(path).InnerText;
             }
             catch
             {
