@@ -75,11 +75,11 @@ namespace RALRINOR.DataAccessLayer
         {
             if (reg!=null)
             {
-                registreringer = CheckRegister(reg.RegistreringsListe);
+                registreringer = GetRegistrations(reg.RegistreringsListe);
             }
         }
         
-        RALRINOR.DomainModel.RegistreringListe CheckRegister(BetalingsAnmaerkningData[] ralrinorReports)
+        RALRINOR.DomainModel.RegistreringListe GetRegistrations(BetalingsAnmaerkningData[] ralrinorReports)
         {
             RALRINOR.DomainModel.RegistreringListe regList = new RALRINOR.DomainModel.RegistreringListe();
             if (ralrinorReports != null)

@@ -145,11 +145,11 @@ namespace RALRINOR.DataAccessLayer
         {
             if (reg != null)          // person module
             {
-                registreringer = CheckRegister(reg.RegistreringsListe);
+                registreringer = GetRegistrations(reg.RegistreringsListe);
             }
         }
 
-        private RALRINOR.DomainModel.RegistreringListe CheckRegister(BetalingsAnmaerkningData[] ralrinorReports)
+        private RALRINOR.DomainModel.RegistreringListe GetRegistrations(BetalingsAnmaerkningData[] ralrinorReports)
         {
             int ix;
             RALRINOR.DomainModel.RegistreringListe tempList = new RALRINOR.DomainModel.RegistreringListe();

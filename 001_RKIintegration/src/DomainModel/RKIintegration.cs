@@ -1605,7 +1605,7 @@ namespace RALRINOR.DomainModel
             private string sideDoerField;
             private string postBoxField;
             private string[] udenlandskField;
-        	private bool udenlandskField1;
+        	private bool udenlandskAddrField;
             private string datoField;
             private string beskyttetFraField;
             private string beskyttetField = "N";
@@ -1784,11 +1784,11 @@ namespace RALRINOR.DomainModel
             {
                 get
                 {
-                    return this.udenlandskField1;
+                    return this.udenlandskAddrField;
                 }
                 set
                 {
-                    this.udenlandskField1 = value;
+                    this.udenlandskAddrField = value;
                 }
             }
             

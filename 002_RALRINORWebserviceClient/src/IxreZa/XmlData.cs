@@ -3,7 +3,6 @@ namespace RALRINORWebservice.IxreZa {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
