@@ -138,13 +138,18 @@ namespace RALRINOR.Tests
         }
 
         [Fact]
-        public void A_KOB_number_that_is_not_a_number_gives_code_1000()
+        public void A_KOB_number_that_is_not_a_number_or_too_long_gives_code_1000()
         {
             FirmaRegisteringData reg = facade.SearchCompany("12AB", stub.Login());
 
             Assert.Equal(1000, new Error().Code);
             Assert.Equal("KOB Nr er ikke gyldigt", new Error().Text);
             Assert.Null(reg.Firma.KobNr);
+            new Error().ClearError();
+
+            facade.SearchCompany("99999999999", stub.Login());
+            Assert.Equal(1000, new Error().Code);
+            Assert.Equal("KOB Nr er ikke gyldigt", new Error().Text);
         }
 
         [Fact]
@@ -172,6 +177,7 @@ namespace RALRINOR.Tests
             new Error().ClearError();
             Assert.Equal(0, facade.SearchPers(new SearchPerson { Name = "Jens Peter Hansen" }, login).Count);
             Assert.Equal(1000, new Error().Code);
+            Assert.NotEqual("", new Error().Text);
         }
 
         [Fact]

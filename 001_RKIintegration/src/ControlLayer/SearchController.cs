@@ -105,6 +105,10 @@ namespace RALRINOR.ControlLayer
                     {
                         throw new ControlLayerException("KOB Nr er ikke gyldigt");
                     }
+                    catch (OverflowException)
+                    {
+                        throw new ControlLayerException("KOB Nr er ikke gyldigt");
+                    }
                     return daoFirma.SearchCompany(kobNr, _login);
                 }
                 else throw new ControlLayerException("Login Fejl");

@@ -32,10 +32,11 @@ namespace RALRINOR.DataAccessLayer
                 RKIregdata = websrvCompany.SoegFirmaRegistreringKob(_login.UserName,_login.Password,KOBno);
                 try
                 {                        
+                    firmaReg = new RALRINOR.DomainModel.FirmaRegisteringData();
                     if (!CheckErrors(RKIregdata))
                     {                        
                         registreringer = new RALRINOR.DomainModel.RegistreringListe();
-                        firmaReg = new RALRINOR.DomainModel.FirmaRegisteringData();
+                        firma = new RALRINOR.DomainModel.FirmaData();
                         RALRINORRegList = RKIregdata.Registreringer;
                         FillFirma(RKIregdata.Firma);
                         FillRegistreringer(RALRINORRegList);
@@ -179,9 +180,9 @@ namespace RALRINOR.DataAccessLayer
                     }
                 }
             }
-            catch
+            catch (Exception e)
             {
-
+                throw new DataAccessLayerException(MessageStrings.RALRINORInternalError, e);
             }
             return addr;
         }
@@ -367,7 +368,7 @@ namespace RALRINOR.DataAccessLayer
                     return false;
             }
             else
-                throw new Exception("Fejl");
+                throw new DataAccessLayerException(MessageStrings.RALRINORInternalError);
         }
 
         bool ValidateSearchData(SearchPerson search)

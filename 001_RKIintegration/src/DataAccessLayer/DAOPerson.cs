@@ -260,8 +260,9 @@ namespace RALRINOR.DataAccessLayer
 
                 }
             }
-            catch
+            catch (Exception e)
             {
+                throw new DataAccessLayerException(MessageStrings.RALRINORInternalError, e);
             }
             return _address;
         }
@@ -462,7 +463,7 @@ namespace RALRINOR.DataAccessLayer
                 else return false;
             }
             else
-                throw new System.Exception("Fejl");
+                throw new DataAccessLayerException(MessageStrings.RALRINORInternalError);
         }
 
         private bool ValidateSearchData(RALRINOR.DomainModel.SearchPerson search)

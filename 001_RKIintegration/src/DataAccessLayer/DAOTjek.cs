@@ -30,6 +30,7 @@ namespace RALRINOR.DataAccessLayer
 		public RALRINOR.DomainModel.TjekListe Tjek(Login login)
 		{
 			converter = new IxreZaConverter();
+			tjekliste = new RALRINOR.DomainModel.TjekListe();
 		
 			try
 			{

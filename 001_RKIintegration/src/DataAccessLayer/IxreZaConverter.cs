@@ -170,8 +170,9 @@ namespace RALRINOR.DataAccessLayer
 					}
 				}
 			}
-			catch
+			catch(Exception e)
 			{
+				throw new DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, e);
 			}
 			return address;
 		}
@@ -327,7 +328,7 @@ namespace RALRINOR.DataAccessLayer
 						name.Firma = companyName.Navn;
 				}
 
-				else
+				else if(personName == null)
 				{
 					name.beskyttet = _ralrinorName.beskyttet;
 					name.beskyttetFra = _ralrinorName.beskyttetFra;

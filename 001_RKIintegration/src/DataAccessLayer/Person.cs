@@ -82,13 +82,13 @@ namespace RALRINOR.DataAccessLayer
 				}
 				catch(System.Exception ex)
 				{
-					throw new RALRINOR.DataAccessLayer.DataAccessLayerException("");
+					throw new RALRINOR.DataAccessLayer.DataAccessLayerException(RALRINOR.Utilities.MessageStrings.RALRINORInternalError, ex);
 				}
 			}
 
 			catch(System.Exception ex)
 			{			
-				throw new RALRINOR.DataAccessLayer.DataAccessLayerException("");
+				throw new RALRINOR.DataAccessLayer.DataAccessLayerException(ex.Message, ex);
 			}
 			return person;
 		}
@@ -150,8 +150,9 @@ namespace RALRINOR.DataAccessLayer
 
 				xmlTw.Close();
 			}
-			catch
+			catch(Exception e)
 			{
+				throw new RALRINOR.DataAccessLayer.DataAccessLayerException(e.Message, e);
 			}
 			return inXmlDoc;
 		}
@@ -182,7 +183,7 @@ namespace RALRINOR.DataAccessLayer
 			}
 			catch
 			{
-				return "";
+				return ralrinorName;
 			}
 		}
 	}

@@ -110,9 +110,9 @@ namespace RALRINOR.DataAccessLayer
                 ret.Load(xmlStream);
                 xmlWriter.Close();
             }
-            catch
+            catch (Exception e)
             {
-
+                throw new DataAccessLayerException(e.Message, e);
             }
             return ret;
         }

@@ -52,6 +52,7 @@ namespace RALRINOR.DomainModel
             set
             {
                 this.codeField = value;
+                LocalError.codeField = value;
             }
         }
 
@@ -65,6 +66,7 @@ namespace RALRINOR.DomainModel
             set
             {
                 this.codeMonikerField = value;
+                LocalError.codeMonikerField = value;
             }
         }
 
@@ -79,6 +81,7 @@ namespace RALRINOR.DomainModel
             set
             {
                 this.textField = value;
+                LocalError.textField = value;
             }
         }
 
@@ -93,6 +96,7 @@ namespace RALRINOR.DomainModel
             set
             {
                 this.detailedField = value;
+                LocalError.detailedField = value;
             }
         }
 

@@ -1458,7 +1458,7 @@ namespace RALRINOR.DomainModel
 			{
 				get
 				{
-					return post_code.TrimStart('0');
+					return post_code == null ? "" : post_code.TrimStart('0');
 				}
 				set
 				{
