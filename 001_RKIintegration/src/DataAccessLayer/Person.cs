@@ -150,9 +150,9 @@ namespace RALRINOR.DataAccessLayer
 
 				xmlTw.Close();
 			}
-			catch(Exception e)
+			catch(System.Exception ex)
 			{
-				throw new RALRINOR.DataAccessLayer.DataAccessLayerException(e.Message, e);
+				throw new RALRINOR.DataAccessLayer.DataAccessLayerException(ex.Message, ex);
 			}
 			return inXmlDoc;
 		}
